@@ -198,5 +198,64 @@ namespace FairytalesOfNature
             // reset above.
             Fabobattle1();
         }
+        /// <summary>
+        /// One round against Fabo, as in the other fights: the sheet and Fabo's line show the
+        /// values from before the round, both hits land, and the method calls itself for the next
+        /// round. Fabo has four lives (healthf1 to healthf4); after each of the first three he
+        /// drinks a potion, and when the fourth is gone the battle ends in FaboDied1.
+        /// </summary>
+        static void Fabobattle1()
+        {
+            Console.Clear();
+            Console.WriteLine("Fairytales Of Nature");
+            Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
+            Console.WriteLine("Name: " + Environment.UserName);
+            Console.WriteLine("Kills: " + kills);
+            Console.WriteLine("Saves: " + saves);
+            Console.WriteLine("Inhabitants: " + inhabitants);
+            Console.WriteLine("Health: " + health);
+            Console.WriteLine("Attack: " + attack);
+            Console.WriteLine("Defense: " + defense);
+            Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
+            Console.WriteLine("Round " + round);
+            Console.WriteLine("Fabo|" + healthf + " Health|" + atkf + " Atk|" + deff + " Def|");
+            healthf = healthf - attack + deff;
+            health = health - atkf + defense;
+            round++;
+            Console.WriteLine("[Attack]");
+            Console.ReadLine();
+            if (health <= 0)
+            {
+                Console.WriteLine("You died. Press [ENTER] to eat a berry.");
+                health = 100;
+                healthf += 10;
+                fabokills++;
+                Console.ReadLine();
+            }
+            if (healthf <= 0)
+            {
+                fabodeath++;
+                if (fabodeath == 4)
+                {
+                    FaboDied1();
+                    return;
+                }
+                Console.WriteLine("Fabo drinks one of his potions and stands up again.");
+                if (fabodeath == 1)
+                {
+                    healthf = healthf2;
+                }
+                if (fabodeath == 2)
+                {
+                    healthf = healthf3;
+                }
+                if (fabodeath == 3)
+                {
+                    healthf = healthf4;
+                }
+                Console.ReadLine();
+            }
+            Fabobattle1();
+        }
     }
 }

@@ -196,7 +196,7 @@ namespace FairytalesOfNature
                             health = 250;
                             attack = 200;
                             defense = 175;
-                            FenrenixAppears();
+                            FaboAppears();
                             break;
                         case 15:
                             kills = 52;
