@@ -248,15 +248,14 @@ namespace FairytalesOfNature
             prouteanswer = Console.ReadLine();
             // The -1 is always overwritten by TryParse, which sets the out value to 0 on failure.
             int proutechoice = -1;
-            // Re-asks until the line parses as an int; empty input, letters or numbers too large
-            // for int all fail and repeat the prompt. An int outside 1..3 passes this loop.
-            while (!int.TryParse(prouteanswer, out proutechoice))
+            // Re-asks until the line parses as an int from 1 to 3; empty input, letters, numbers
+            // too large for int and any other number all repeat the prompt.
+            while (!int.TryParse(prouteanswer, out proutechoice) || proutechoice < 1 || proutechoice > 3)
             {
                 Console.WriteLine("Invalid choice, please try again.");
                 prouteanswer = Console.ReadLine();
             }
-            // Only 1, 2 and 3 have cases; any other integer matches nothing and the method returns
-            // without re-asking.
+            // Only 1, 2 and 3 reach this switch, and each has a case.
             switch (proutechoice)
             {
                 case 1:

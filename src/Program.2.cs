@@ -72,9 +72,8 @@ namespace FairytalesOfNature {
             string choice = System.Console.ReadLine();
             // The -1 is overwritten by TryParse on every pass, so it never reaches the switch.
             int intChoice = -1;
-            // TryParse only rejects text that is not a whole number. Any integer, including
-            // negatives and numbers outside the menu, leaves the loop and goes to the switch.
-            while (!int.TryParse(choice, out intChoice)) {
+            // Text that is not a whole number, and a number outside the menu, are asked for again.
+            while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 2) {
                 System.Console.WriteLine("Invalid choice, please try again.");
                 choice = System.Console.ReadLine();
             }
@@ -111,6 +110,7 @@ namespace FairytalesOfNature {
                     Chapter1_1();
                     break;
 
+                // Not reached: the loop above asks again for a number outside the menu.
                 default:
                     System.Console.WriteLine("Invalid answer. Please enter a valid answer.");
                     break;
@@ -168,8 +168,8 @@ namespace FairytalesOfNature {
             System.Console.WriteLine("[1: Talk to them] [2: Fight] [3: Ignore them]");
             string choice = System.Console.ReadLine();
             int intChoice = -1;
-            // This has the same rule as Chapter1: only non-numeric input is asked for again.
-            while (!int.TryParse(choice, out intChoice)) {
+            // This has the same rule as Chapter1: only 1, 2 or 3 leaves the loop.
+            while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 3) {
                 System.Console.WriteLine("Invalid choice, please try again.");
                 choice = System.Console.ReadLine();
             }

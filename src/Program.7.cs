@@ -106,11 +106,14 @@ namespace FairytalesOfNature
 			health += defense;
 			Console.WriteLine("[Attack]");
 			Console.ReadLine();
-			// This branch only prints a message. Health is not reset and the duel continues, so a
-			// negative health value carries on into the next round and onto later screens.
+			// Eating a berry sets health back to 100 and gives Sam 10 more health, as in the
+			// other fights; the duel then goes on.
 			if (health <= 0)
             {
 				Console.WriteLine("You died. Press [ENTER] to eat a berry.");
+				health = 100;
+				healths += 10;
+				Console.ReadLine();
 			}
 			
 			// The enemy's death is checked after the player's, so when both reach zero in the same
@@ -233,11 +236,13 @@ namespace FairytalesOfNature
 			health += defense;
 			Console.WriteLine("[Attack]");
 			Console.ReadLine();
-			// As with Sam, losing here only prints a message and the fight carries on with health
-			// at or below zero.
+			// As with Sam, a berry sets health back to 100 and Henry gains 10.
 			if (health <= 0)
 			{
 				Console.WriteLine("You died. Press [ENTER] to eat a berry.");
+				health = 100;
+				healthh += 10;
+				Console.ReadLine();
 			}
 
 			if (healthh <= 0)
@@ -389,8 +394,7 @@ namespace FairytalesOfNature
 			Console.WriteLine("Defense: " + defense);
 			Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
 			Console.WriteLine("King Nathan|" + healthna + " Health|" + atkna + " Atk|" + defna + " Def|");
-			// Same exchange formula as the earlier duels, but this is the only duel that handles
-			// the player's death.
+			// Same exchange formula and berry rule as the earlier duels.
 			healthna -= attack;
 			healthna += defna;
 			health -= atkna;
@@ -406,11 +410,9 @@ namespace FairytalesOfNature
 				health = 100;
 				healthna += 10;
 				Console.ReadLine();
-				// After that nested call returns, execution falls through to the checks below in
-				// this outer frame. Since healthna is zero or less by then, Chapter2_2Nathandied
-				// can be entered a second time, which repeats its kills, stat gains and the rest
-				// of the story. Any change here has to keep that fall-through in mind.
+				// The nested call plays the rest of the duel, so this frame returns after it.
 				Chapter2_1murderfight3();
+				return;
 			}
 
 			// Checked after the death branch, so a round where both sides fall is resolved by the

@@ -348,6 +348,7 @@ namespace FairytalesOfNature
                 healthan += 10;
                 Console.ReadLine();
                 Chapter2_2murderfight4();
+                return;
             }
             // Zero counts as dead, not only negative values.
             if (healthan <= 0)
@@ -485,6 +486,7 @@ namespace FairytalesOfNature
                 healthj += 10;
                 Console.ReadLine();
                 Chapter2_2murderfight5();
+                return;
             }
             // Zero counts as dead here too. This is the only way out of the llama fight to the
             // next chapter.

@@ -96,11 +96,10 @@ namespace FairytalesOfNature
             Console.WriteLine("and falls to the ground. You poke his eyes out and as he screams in");
             Console.WriteLine("agony, you stab him into the chest. You walk past him, stepping on the");
             Console.WriteLine("cane and breaking it in the process. As you leave, you hear his last words.");
+            Console.ForegroundColor = ConsoleColor.DarkMagenta;
             Console.WriteLine("[Brian]: Hehehe...don't think I didn't warn you. E-even if you kill all o-of");
             Console.WriteLine("the soldiers, my s-son will avenge m-my death. He w-will stop you. You won't ");
             Console.WriteLine("g-get all of the gems. This w-world will live o-on.");
-            // Set again although the colour is already Gray from before the fight; harmless, as no
-            // other colour was chosen in between.
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.WriteLine("He then goes silent. Are you proud of killing a helpless old man? Anyway,");
             Console.WriteLine("you leave the tunnel and get to the amethyst area. At first, the entire");

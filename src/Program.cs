@@ -31,20 +31,17 @@ namespace FairytalesOfNature
             Console.WriteLine("[4: Credits]");
             int i;
             string parseableString = Console.ReadLine();
-            // int.TryParse accepts any integer, including negative or very large ones, so this
-            // loop only rejects text that is not a number. Checking whether the number is one of
-            // the offered choices is left to the switch below.
-            while (!int.TryParse(parseableString, out i))
+            // Text that is not a number, and a number that is not one of the offered choices, are
+            // both asked for again.
+            while (!int.TryParse(parseableString, out i) || i < 1 || i > 4)
             {
                 Console.WriteLine("Invalid choice, please try again.");
                 parseableString = Console.ReadLine();
             }
             switch (i)
             {
-                //this case is executed if the number is outside the range given. 
+                // Not reached: the loop above asks again for a number outside the range.
                 default:
-                    // A number that parses but matches no case falls through here, and Main2 then
-                    // returns to its caller without showing the menu again.
                     break;
                 case 1:
                     Game();
@@ -99,9 +96,9 @@ namespace FairytalesOfNature
                     Console.WriteLine("[20: Epilogue]");
                     int k;
                     string parseableString2 = Console.ReadLine();
-                    // The chapter list uses its own parse loop with the same rule: any integer
-                    // passes, and only non-numeric input is asked for again.
-                    while (!int.TryParse(parseableString2, out k))
+                    // The chapter list uses its own parse loop with the same rule: only a number
+                    // from 0 to 20 passes.
+                    while (!int.TryParse(parseableString2, out k) || k < 0 || k > 20)
                     {
                         Console.WriteLine("Invalid choice, please try again.");
                         parseableString2 = Console.ReadLine();
@@ -111,7 +108,7 @@ namespace FairytalesOfNature
                     // for 19.
                     switch (k)
                     {
-                        //this case is executed if the number is outside the range given. 
+                        // Not reached: the loop above asks again for a number outside the range.
                         default:
                             break;
                         case 0:
@@ -420,16 +417,16 @@ namespace FairytalesOfNature
             Console.WriteLine("[1: Sure] [2: Nah, I'm fine]");
             int c;
             string parseableString2 = Console.ReadLine();
-            // The answer to this offer uses the same rule as the menus: any integer is accepted,
-            // and numbers other than 1 and 2 end the method without going on to a chapter.
-            while (!int.TryParse(parseableString2, out c))
+            // The answer to this offer uses the same rule as the menus: anything other than 1 or
+            // 2 is asked for again.
+            while (!int.TryParse(parseableString2, out c) || c < 1 || c > 2)
             {
                 Console.WriteLine("Invalid choice, please try again.");
                 parseableString2 = Console.ReadLine();
             }
             switch (c)
             {
-                //this case is executed if the number is outside the range given. 
+                // Not reached: the loop above asks again for a number outside the range.
                 default:
                     break;
                 case 1:

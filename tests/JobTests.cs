@@ -15,6 +15,9 @@ namespace FairytalesOfNature.Tests
     {
         static readonly string Player = Environment.UserName;
         const string Menu = "[1: Start New Game]";
+        // The menu asks again for any number off it, so a run that stays in the menus ends the
+        // game the shortest way: point 20 of the list, the epilogue, which then returns.
+        const string Epilogue = "3\n20\n\n\n\n\n";
 
         static string Enter(int times) => new string('\n', times);
 
@@ -62,12 +65,12 @@ namespace FairytalesOfNature.Tests
             Assert.True(values.Zip(values.Skip(1), (a, b) => a <= b).All(up => up), string.Join(" ", values));
 
         [Fact]
-        public void StartGreetsThePlayerAsksAgainOnTextAndEndsOnANumberOffTheMenu()
+        public void StartGreetsThePlayerAndAsksAgainOnTextOrANumberOffTheMenu()
         {
-            var (output, exitCode) = Play("\nabc\n7\n");
+            var (output, exitCode) = Play("\nabc\n7\n" + Epilogue);
 
             AssertInOrder(output, "Welcome to the game, " + Player + "!", Menu, "[4: Credits]",
-                "Invalid choice, please try again.");
+                "Invalid choice, please try again.", "Invalid choice, please try again.", "For now.");
             Assert.Equal(1, Count(output, Menu));
             Assert.Equal(0, exitCode);
         }
@@ -77,11 +80,13 @@ namespace FairytalesOfNature.Tests
         [InlineData("2", "[Fenrenix]: Alright, then.", "1")]
         public void NewGameGoesFromThePrologueThroughFenrenixToTheMarket(string offer, string answer, string place)
         {
-            var (output, exitCode) = Play("\n1\n" + Enter(20) + offer + "\n" + Enter(5) + place + "\n" + Enter(5) + "9\n");
+            // A number off each of the three menus is asked for again.
+            var (output, exitCode) = Play("\n1\n" + Enter(20) + "3\n" + offer + "\n" + Enter(5) + "3\n" + place + "\n"
+                + Enter(5) + "9\n3\n" + Enter(200));
 
             AssertInOrder(output, "Once upon a time, there were five tribes.", "[???]: Hello there, lad!",
                 "[1: Sure] [2: Nah, I'm fine]", answer, "[1: Go to the Diamond-village] [2: Look around]",
-                "You get inside the village.", "[1: Talk to them] [2: Fight] [3: Ignore them]");
+                "You get inside the village.", "[1: Talk to them] [2: Fight] [3: Ignore them]", "You ignore them.");
             Assert.Equal(place == "2", output.Contains("You can see a desert."));
             Assert.Equal(0, exitCode);
         }
@@ -138,18 +143,19 @@ namespace FairytalesOfNature.Tests
         [Fact]
         public void WhyAConsoleGameShowsTheNoteAndGoesBackToTheMenu()
         {
-            var (output, exitCode) = Play("\n2\n\n9\n");
+            var (output, exitCode) = Play("\n2\n\n" + Epilogue);
 
             AssertInOrder(output, Menu, "I thought it could be very interesting", "[Go Back]", Menu);
             Assert.Equal(0, exitCode);
         }
 
         [Fact]
-        public void LoadPointZeroGoesBackToTheMenu()
+        public void LoadAsksAgainOffTheListAndPointZeroGoesBackToTheMenu()
         {
-            var (output, exitCode) = Play("\n3\n0\n9\n");
+            var (output, exitCode) = Play("\n3\n21\n0\n" + Epilogue);
 
-            AssertInOrder(output, Menu, "Please select a point to start the game from.", "[20: Epilogue]", Menu);
+            AssertInOrder(output, Menu, "Please select a point to start the game from.", "[20: Epilogue]",
+                "Invalid choice, please try again.", Menu, "For now.");
             Assert.Equal(0, exitCode);
         }
 
@@ -172,7 +178,7 @@ namespace FairytalesOfNature.Tests
         [Fact]
         public void CreditsThankThePlayerAndGoBackToTheMenu()
         {
-            var (output, exitCode) = Play("\n4\n\n9\n");
+            var (output, exitCode) = Play("\n4\n\n" + Epilogue);
 
             AssertInOrder(output, Menu, "You, the player, " + Player + ", who chose to play", Menu);
             Assert.Equal(0, exitCode);
