@@ -18,9 +18,9 @@ namespace FairytalesOfNature
             // redirected to a file rather than a console window.
             Console.Clear();
             // The header is redrawn at the start of every scene because Console.Clear has just
-            // erased the previous one. ornate() reads the static fields each time it runs, so
+            // erased the previous one. PrintHeader() reads the static fields each time it runs, so
             // every header shows their current values.
-            ornate();
+            PrintHeader();
             Console.WriteLine("Something seems to be off in this castle, however. It's silent. You");
             Console.WriteLine("take a look at where the guards stood in your nightmare and notice");
             Console.WriteLine("two dead bodies. Somebody snapped their necks. Another guard looks at");
@@ -54,7 +54,7 @@ namespace FairytalesOfNature
             // and the scenes then run on without pausing.
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("Deathcrow removes the robe and shows the king's chest and stomache");
             Console.WriteLine("to be cut, and the scars pulsating in a dark tone.");
             Console.ForegroundColor = ConsoleColor.DarkGray;
@@ -71,12 +71,12 @@ namespace FairytalesOfNature
             Console.WriteLine("If you won't, my lackey will take it from you. After you approached the castle");
             Console.WriteLine("I took control of him once again and brought him here, too. He will get me the");
             Console.WriteLine("ruby of bravery, and you won't be able to change that.");
-            // The color goes back to Gray before this pause rather than after it. ornate() sets no
+            // The color goes back to Gray before this pause rather than after it. PrintHeader() sets no
             // color of its own, so this keeps the next scene's header in Gray.
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("Deathcrow draws a cocked bow with three arrows, aiming at you.");
             Console.ForegroundColor = ConsoleColor.DarkYellow;
             Console.WriteLine("[Fabo]: Alright, demon. You truly took away nearly anything I care");
@@ -95,7 +95,7 @@ namespace FairytalesOfNature
             Console.WriteLine("the arrows shot at you. You suddenly heard footsteps.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.ForegroundColor = ConsoleColor.DarkYellow;
             Console.WriteLine("[Fabo]: Deathcrow, did you really think I was going to go here without");
             Console.WriteLine("ensuring to keep my promise? Also, your 'lackey' won't serve you, either.");
@@ -118,7 +118,7 @@ namespace FairytalesOfNature
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("Fabo grabs his crossbow and shoots at Deathcrow, Victor deflects all");
             Console.WriteLine("attacks with the sword. Deathcrow is knocked back and collapses.");
             Console.ForegroundColor = ConsoleColor.Red;
@@ -142,7 +142,7 @@ namespace FairytalesOfNature
             Console.WriteLine("killed sooner or later. The crossbow remains intact, however.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("As you glance over to Victor, he seems to be unconscious. You grab");
             Console.WriteLine("the sword your father had intended for you to have. Another wave of");
             Console.WriteLine("of shadow-like crows emerges from Deathcrow's head and attacks you.");
@@ -160,7 +160,7 @@ namespace FairytalesOfNature
             Console.WriteLine("risky choice. He hands you a bottle.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             // This speaker appears earlier in DarkYellow and from here on in Green. Only the color
             // constant sets this, so keep each block consistent with its neighbours when editing.
             Console.ForegroundColor = ConsoleColor.Green;
@@ -178,7 +178,7 @@ namespace FairytalesOfNature
             Console.WriteLine("you down, your sword a little too far away from your reach. Your end is near.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("But as you give up, a crossbow bolt is flying across the room into the");
             Console.WriteLine("ceiling. Fabo used his last crossbow bolt! The bolt hits the chains");
             Console.WriteLine("of the ceiling lamp, which drops onto the tall crow. It is hit and");
@@ -198,7 +198,7 @@ namespace FairytalesOfNature
             Console.WriteLine("The entity starts a manouver to hit you. There's no way you can escape.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("Before you can react, something throws itself into your way. It's Victor.");
             Console.WriteLine("You glance over to the spot where he was laying moments before. Lucy,");
             Console.WriteLine("the cat of Fabo, was standing there, next to the berry bag. She must've");
@@ -211,7 +211,7 @@ namespace FairytalesOfNature
             Console.WriteLine("into a light gray tone, and so does the face and beak of the crow head.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.ForegroundColor = ConsoleColor.DarkGray;
             Console.WriteLine("[Deathcrow]: I guess I'll use this vessel, instead. But I'll kill you.");
             Console.WriteLine("Once I have the last two gems, I'll be able to swap between timelines");
@@ -235,7 +235,7 @@ namespace FairytalesOfNature
             // decrement below the header call would delay the change on screen by one scene.
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("You wake up in a prison cell. Similar to the prison in the ruby area,");
             Console.WriteLine("but it appears to be a singular cell in the amethyst castle. As you");
             Console.WriteLine("try to figure out what happened, you hear someone walking with a cane");
@@ -252,7 +252,7 @@ namespace FairytalesOfNature
             Console.WriteLine("Fabo hands you a newspaper article.");
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             // The newspaper and the last will are printed in Yellow to set them apart from
             // narration and speech. Each block ends with a reset to Gray.
             Console.ForegroundColor = ConsoleColor.Yellow;
@@ -277,7 +277,7 @@ namespace FairytalesOfNature
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.ForegroundColor = ConsoleColor.Yellow;
             Console.WriteLine("The last will of King Jack reads as follows:");
             Console.WriteLine("'If I end up assassinated, I wish for my advisor Fabo to be declared");
@@ -294,7 +294,7 @@ namespace FairytalesOfNature
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.ReadLine();
             Console.Clear();
-            ornate();
+            PrintHeader();
             Console.WriteLine("You look at Fabo in horror. This would mean that you and all ruby");
             Console.WriteLine("would be killed!");
             Console.ForegroundColor = ConsoleColor.Green;
@@ -332,7 +332,7 @@ namespace FairytalesOfNature
             // A local function that prints the status header. It captures no locals and reads only
             // static fields of Program and Environment.UserName. It writes in whatever foreground
             // color is current, so callers keep the color at Gray before calling it.
-            void ornate()
+            void PrintHeader()
             {
                 // Title line and separators frame the status block. The story text below them is
                 // not wrapped to the separator width.

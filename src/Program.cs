@@ -16,9 +16,9 @@ namespace FairytalesOfNature
             Console.ReadLine();
             // The menu is kept in its own method so that the sub-screens can call it again to come
             // back. This greeting is shown only once.
-            Main2();
+            MainMenu();
         }
-        static void Main2()
+        static void MainMenu()
         {
             Console.Clear();
             Console.WriteLine("Fairytale Of Nature");
@@ -29,22 +29,22 @@ namespace FairytalesOfNature
             Console.WriteLine("[2: Why do you make your game inside a console?]");
             Console.WriteLine("[3: Load from a certain point] ");
             Console.WriteLine("[4: Credits]");
-            int i;
-            string parseableString = Console.ReadLine();
+            int intChoice;
+            string choice = Console.ReadLine();
             // Text that is not a number, and a number that is not one of the offered choices, are
             // both asked for again.
-            while (!int.TryParse(parseableString, out i) || i < 1 || i > 4)
+            while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 4)
             {
                 Console.WriteLine("Invalid choice, please try again.");
-                parseableString = Console.ReadLine();
+                choice = Console.ReadLine();
             }
-            switch (i)
+            switch (intChoice)
             {
                 // Not reached: the loop above asks again for a number outside the range.
                 default:
                     break;
                 case 1:
-                    Game();
+                    Prologue();
                     break;
                 case 2:
                     Console.Clear();
@@ -64,9 +64,9 @@ namespace FairytalesOfNature
                     Console.WriteLine("Game made by Fenrenix__HD");
                     Console.WriteLine("[Go Back]");
                     Console.ReadLine();
-                    // Calling Main2 again is how the note screen goes back to the main menu.
+                    // Calling MainMenu again is how the note screen goes back to the main menu.
                     // Control comes back here only after that later menu call has finished.
-                    Main2();
+                    MainMenu();
                     break;
                 case 3:
                     Console.Clear();
@@ -94,19 +94,19 @@ namespace FairytalesOfNature
                     Console.WriteLine("[18: Chap.3 A history lesson]");
                     Console.WriteLine("[19: Chap.3 Meeting the amethyst king?]");
                     Console.WriteLine("[20: Epilogue]");
-                    int k;
-                    string parseableString2 = Console.ReadLine();
+                    int point;
+                    string pointChoice = Console.ReadLine();
                     // The chapter list uses its own parse loop with the same rule: only a number
                     // from 0 to 20 passes.
-                    while (!int.TryParse(parseableString2, out k) || k < 0 || k > 20)
+                    while (!int.TryParse(pointChoice, out point) || point < 0 || point > 20)
                     {
                         Console.WriteLine("Invalid choice, please try again.");
-                        parseableString2 = Console.ReadLine();
+                        pointChoice = Console.ReadLine();
                     }
                     // Each number leads straight into the method for that point of the story. The
                     // stats of a normal playthrough are only rebuilt for the chapter 2 entries and
                     // for 19.
-                    switch (k)
+                    switch (point)
                     {
                         // Not reached: the loop above asks again for a number outside the range.
                         default:
@@ -114,10 +114,10 @@ namespace FairytalesOfNature
                         case 0:
                             // Choosing 0 goes back by calling the main menu again, the same way
                             // the other menu screens do.
-                            Main2();
+                            MainMenu();
                             break;
                         case 1:
-                            Game();
+                            Prologue();
                             break;
                         case 2:
                             Gamebeginning();
@@ -250,11 +250,11 @@ namespace FairytalesOfNature
                     Console.ReadLine();
                     // After the credits, ENTER brings the player back to the main menu by calling
                     // it again.
-                    Main2();
+                    MainMenu();
                     break;
             }
         }
-        static void Game()
+        static void Prologue()
         {
             Console.Clear();
             Console.WriteLine("Fairytale Of Nature");
@@ -415,16 +415,16 @@ namespace FairytalesOfNature
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.WriteLine("Do you want to accept his offer?");
             Console.WriteLine("[1: Sure] [2: Nah, I'm fine]");
-            int c;
-            string parseableString2 = Console.ReadLine();
+            int intChoice;
+            string choice = Console.ReadLine();
             // The answer to this offer uses the same rule as the menus: anything other than 1 or
             // 2 is asked for again.
-            while (!int.TryParse(parseableString2, out c) || c < 1 || c > 2)
+            while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 2)
             {
                 Console.WriteLine("Invalid choice, please try again.");
-                parseableString2 = Console.ReadLine();
+                choice = Console.ReadLine();
             }
-            switch (c)
+            switch (intChoice)
             {
                 // Not reached: the loop above asks again for a number outside the range.
                 default:
