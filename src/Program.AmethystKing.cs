@@ -11,7 +11,7 @@ namespace FairytalesOfNature
         /// The method ends by calling epilogue(), so it does not return until the epilogue has
         /// returned.
         /// </summary>
-        static void amkingc()
+        static void MeetingTheAmethystKing()
         {
             // Clearing first keeps the previous chapter's text off the screen before the header is
             // drawn. With .NET Framework, Console.Clear throws an IOException when output is

@@ -7,9 +7,9 @@ namespace FairytalesOfNature
     {
         /// <summary>
         /// Plays the gem backstory as seven Enter-gated pages, then removes three from inhabitants
-        /// and hands off to amkingc(). Each page is a full Clear followed by the same stat header,
-        /// so the header always shows the values current at that moment. The only values that
-        /// change here are the two inhabitants updates near the end.
+        /// and hands off to MeetingTheAmethystKing(). Each page is a full Clear followed by the
+        /// same stat header, so the header always shows the values current at that moment. The
+        /// only values that change here are the two inhabitants updates near the end.
         /// </summary>
         private static void historylesson()
             {
@@ -421,18 +421,18 @@ namespace FairytalesOfNature
             // scene is responsible for clearing the screen.
             Console.ReadLine();
             // The second decrease is applied after the final page. No header in this method ever
-            // shows it; it first appears in whatever amkingc() prints. Together with the earlier
-            // decrement, inhabitants drops by three over the whole method, for example from 100 to
-            // 97. Nothing here checks for a lower bound, so the count can go negative if it starts
-            // below three.
+            // shows it; it first appears in whatever MeetingTheAmethystKing() prints. Together with
+            // the earlier decrement, inhabitants drops by three over the whole method, for example
+            // from 100 to 97. Nothing here checks for a lower bound, so the count can go negative
+            // if it starts below three.
             inhabitants -= 2;
 
 
 
 
             // Moves the story to the next scene. No code follows this call, so the chapter ends
-            // once amkingc() returns.
-            amkingc();
+            // once MeetingTheAmethystKing() returns.
+            MeetingTheAmethystKing();
         }
 
     }

@@ -10,7 +10,7 @@ namespace FairytalesOfNature
         /// secret() rather than returning, so the chapter chain goes one call deeper at each
         /// hand-off.
         /// </summary>
-        static void prll() 
+        static void LlamaExperience() 
         {
 
             // Clear wipes the text but keeps the current foreground colour. Each screen therefore
@@ -224,14 +224,14 @@ namespace FairytalesOfNature
         }
         /// <summary>
         /// Runs the graveyard and throne-room screens, adds two saves along the way, and ends by
-        /// calling proutebattle(). Nothing is returned and no player input is read beyond the Enter
+        /// calling ForcedBattle(). Nothing is returned and no player input is read beyond the Enter
         /// presses.
         /// </summary>
         static void secret()
         {
             // This screen's panel is drawn before the increment below. It therefore still shows
-            // the saves value that prll() left, and the extra save first appears on the next
-            // screen.
+            // the saves value that LlamaExperience() left, and the extra save first appears on the
+            // next screen.
             Console.Clear();
             Console.WriteLine("Fairytales Of Nature");
             Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
@@ -406,20 +406,20 @@ namespace FairytalesOfNature
             Console.WriteLine("After everything that happened, you remember Fabo's words. As you told him");
             Console.WriteLine("that, he smiles.");
             // This second save is counted after the panel was drawn, so no screen in this method
-            // shows it. The first place it can appear is whatever panel proutebattle() draws.
+            // shows it. The first place it can appear is whatever panel ForcedBattle() draws.
             saves += 1;
             Console.ForegroundColor = ConsoleColor.DarkMagenta;
             // Jack's line ends with a dash because the next part of the story cuts him off.
             Console.WriteLine("[Jack]: You really are the hope of our future. I will immediatly revoke");
             Console.WriteLine("the law against the ruby tribe members and declare you as my son. I-");
             Console.ForegroundColor = ConsoleColor.Gray;
-            // Gray is restored before the last pause, so proutebattle() starts with the narration
+            // Gray is restored before the last pause, so ForcedBattle() starts with the narration
             // colour rather than Jack's.
             Console.ReadLine();
             // Control passes to the battle without returning here, so secret() stays on the call
-            // stack beneath it. Any code added after this call would run only once proutebattle()
+            // stack beneath it. Any code added after this call would run only once ForcedBattle()
             // returns.
-            proutebattle();
+            ForcedBattle();
         }       
     }                                                 
 }

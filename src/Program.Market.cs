@@ -178,11 +178,11 @@ namespace FairytalesOfNature {
             switch (intChoice)
             {
                 case 1:
-                    Chapter11();
+                    TalkativePerson();
                     break;
 
                 case 2:
-                    mroutef1();
+                    BloodyMurderer();
                     break;
 
                 case 3:
@@ -258,10 +258,10 @@ namespace FairytalesOfNature {
         }
 
         /// <summary>
-        /// mroutef1 is the fight branch from the market. It changes the stats only after both
+        /// BloodyMurderer is the fight branch from the market. It changes the stats only after both
         /// pauses, just before the fight with Sam.
         /// </summary>
-        static void mroutef1()
+        static void BloodyMurderer()
         {
             System.Console.Clear();
             System.Console.WriteLine("Fairytales Of Nature");

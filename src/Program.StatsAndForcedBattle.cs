@@ -61,7 +61,7 @@ namespace FairytalesOfNature
         /// Final scene of the peaceful route. Each screen clears the console, redraws the stats
         /// header and waits for Enter. The method never returns because it ends the process.
         /// </summary>
-        private static void proutebattle()
+        private static void ForcedBattle()
         {
             Console.Clear();
             // Decremented before the first header is drawn, so the first screen already shows the
@@ -232,7 +232,7 @@ namespace FairytalesOfNature
             Console.WriteLine("everything ends happily, or will you seek out for the truth? If you");
             Console.WriteLine("decide for the latter, a violent route might contain more answers.");
             Console.ReadLine();
-            // Terminates the process with exit code 0, so no caller code after proutebattle runs
+            // Terminates the process with exit code 0, so no caller code after ForcedBattle runs
             // on this route.
             Environment.Exit(0);
         }
@@ -240,23 +240,23 @@ namespace FairytalesOfNature
         /// Reads the player's pick of item to show the guards. The caller prints the options; this
         /// method only parses and reacts.
         /// </summary>
-        private static void Chapter1_1proutefin()
+        private static void ShowProof()
         {
             // Blank line separating the printed options from the player's input.
             Console.WriteLine();
-            String prouteanswer;
-            prouteanswer = Console.ReadLine();
+            String choice;
+            choice = Console.ReadLine();
             // The -1 is always overwritten by TryParse, which sets the out value to 0 on failure.
-            int proutechoice = -1;
+            int intChoice = -1;
             // Re-asks until the line parses as an int from 1 to 3; empty input, letters, numbers
             // too large for int and any other number all repeat the prompt.
-            while (!int.TryParse(prouteanswer, out proutechoice) || proutechoice < 1 || proutechoice > 3)
+            while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 3)
             {
                 Console.WriteLine("Invalid choice, please try again.");
-                prouteanswer = Console.ReadLine();
+                choice = Console.ReadLine();
             }
             // Only 1, 2 and 3 reach this switch, and each has a case.
-            switch (proutechoice)
+            switch (intChoice)
             {
                 case 1:
                 {
@@ -264,7 +264,7 @@ namespace FairytalesOfNature
                     Console.WriteLine("proceeds to answer.");
                     Console.ReadLine();
                     // The only choice that moves the story forward.
-                    proute();
+                    DiamondCastle();
                     break;
                 }
                 case 2:
@@ -279,7 +279,7 @@ namespace FairytalesOfNature
                     Console.WriteLine("[1: Berry Bag] [2: Wooden Sword] [3: Wooden Shield]");
                     // Recursion re-asks the question; each wrong pick adds one stack frame until a
                     // case ends the chain.
-                    Chapter1_1proutefin();
+                    ShowProof();
                     // Runs only after the nested call returns, so each unwound wrong pick waits
                     // for one more Enter.
                     Console.ReadLine();
@@ -297,7 +297,7 @@ namespace FairytalesOfNature
                     // Same re-prompt as for the sword: print the options, then ask again through
                     // recursion.
                     Console.WriteLine("[1: Berry Bag] [2: Wooden Sword] [3: Wooden Shield]");
-                    Chapter1_1proutefin();
+                    ShowProof();
                     Console.ReadLine();
                     break;
                 }

@@ -11,7 +11,7 @@ namespace FairytalesOfNature
 		/// method reads kills, saves, inhabitants, health, attack and defense but never changes
 		/// them, so the stats shown are the same on every screen of this chapter.
 		/// </summary>
-		private static void Chapter11()
+		private static void TalkativePerson()
 		{
 			Console.Clear();
 			Console.WriteLine("Fairytales Of Nature");
@@ -266,9 +266,9 @@ namespace FairytalesOfNature
 			// item lives in the step called next.
 			Console.WriteLine("[1: Berry Bag] [2: Wooden Sword] [3: Wooden Shield]");
 			// Hands off to the next step only after the three choices are printed, so the prompt
-			// is on screen before any input is read. Chapter1_1proutefin is not shown here, so
-			// nothing in this method reads or checks the pick.
-			Chapter1_1proutefin();
+			// is on screen before any input is read. ShowProof reads the pick, so nothing in this
+			// method reads or checks it.
+			ShowProof();
 		}
 	}
 }

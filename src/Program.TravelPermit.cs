@@ -5,10 +5,10 @@ namespace FairytalesOfNature
     {
     /// <summary>
     /// First part of the route that gets the travel permit signed: shows four screens, each
-    /// followed by a wait for Enter, then hands off to prouteI. Reads the shared fields kills,
-    /// saves, inhabitants, health, attack and defense, and changes only saves.
+    /// followed by a wait for Enter, then hands off to IntelligenceIsKey. Reads the shared fields
+    /// kills, saves, inhabitants, health, attack and defense, and changes only saves.
     /// </summary>
-    static void proute()
+    static void DiamondCastle()
         {
         // Every screen starts by clearing the console and printing the same title and stat header.
         // Any change to the header layout has to be made in every copy in this file. Stats are
@@ -176,15 +176,15 @@ namespace FairytalesOfNature
         Console.WriteLine("my coworker William run a few tests with it while you explain yourself.");
         Console.ForegroundColor = ConsoleColor.Gray;
         Console.ReadLine();
-        // Continues the route in prouteI. The call sits at the end after the last Enter, so this
-        // screen's text stays on view until the player confirms.
-        prouteI();
+        // Continues the route in IntelligenceIsKey. The call sits at the end after the last Enter,
+        // so this screen's text stays on view until the player confirms.
+        IntelligenceIsKey();
         }
     /// <summary>
     /// Second part of the route: the gate check, the signature from the second king and the trip on
-    /// the llama wagon. It assumes the game state left by proute and changes only saves.
+    /// the llama wagon. It assumes the game state left by DiamondCastle and changes only saves.
     /// </summary>
-    static void prouteI()
+    static void IntelligenceIsKey()
         {
         Console.Clear();
         Console.WriteLine("Fairytales Of Nature");
@@ -378,7 +378,7 @@ namespace FairytalesOfNature
         // Second save increment in this route, placed partway through the screen's text like the
         // first one. The header above still shows the old count, and the raised value first
         // appears on the payment screen that follows. Together with line 87, one full pass through
-        // proute and prouteI adds exactly two to saves.
+        // DiamondCastle and IntelligenceIsKey adds exactly two to saves.
         saves = saves + 1;
         Console.WriteLine("with a llama prepared to pull it. As you try to enter the wagon, Nik stops you.");
         Console.ForegroundColor = ConsoleColor.DarkMagenta;
@@ -416,10 +416,10 @@ namespace FairytalesOfNature
         Console.WriteLine("Nik opens the door of the wagon. You both step inside. Nik then tells");
         Console.WriteLine("John to go to the amethyst gate.");
         Console.ReadLine();
-        // Hands control to prll for the next section. Because each section calls the next one
-        // instead of returning, every section adds a frame to the call stack until the chain
-        // unwinds.
-        prll();
+        // Hands control to LlamaExperience for the next section. Because each section calls the
+        // next one instead of returning, every section adds a frame to the call stack until the
+        // chain unwinds.
+        LlamaExperience();
         }
     }
 }

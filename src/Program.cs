@@ -123,25 +123,25 @@ namespace FairytalesOfNature
                             Gamebeginning();
                             break;
                         case 3:
-                            Chapter11();
+                            TalkativePerson();
                             break;
                         case 4:
-                            proute();
+                            DiamondCastle();
                             break;
                         case 5:
-                            prouteI();
+                            IntelligenceIsKey();
                             break;
                         case 6:
-                            prll();
+                            LlamaExperience();
                             break;
                         case 7:
                             secret();
                             break;
                         case 8:
-                            proutebattle();
+                            ForcedBattle();
                             break;
                         case 9:
-                            mroutef1();
+                            BloodyMurderer();
                             break;
                         case 10:
                             // Jumping to a later chapter rebuilds the stats a player would have by
@@ -216,7 +216,7 @@ namespace FairytalesOfNature
                             // Only inhabitants is adjusted for this jump, by a fixed 3. Kills and
                             // the combat stats keep the values they already hold.
                             inhabitants -= 3;
-                            amkingc();
+                            MeetingTheAmethystKing();
                             break;
                         case 20:
                             epilogue();
