@@ -322,15 +322,15 @@ namespace FairytalesOfNature
             Console.WriteLine("Defense: " + defense);
             Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
             // The king's health shown here is from before this round's hit.
-            Console.WriteLine("King Andrew" + "|" + healthan + " Health" + "|" + atkan + " Atk" + "|" + defan + " Def" + "|");
+            Console.WriteLine("King Andrew" + "|" + andrewHealth + " Health" + "|" + andrewAttack + " Atk" + "|" + andrewDefense + " Def" + "|");
             // The player's hit is attack minus the king's defense. For example, attack 30 against
-            // defan 8 takes 22 from healthan. If defan is larger than attack, the king gains
-            // health instead.
-            healthan = healthan - attack + defan;
-            // The king's hit is mirrored: atkan minus the player's defense. For example, atkan 20
-            // against defense 12 costs 8 health. If defense is at least atkan, the player never
-            // loses health in this fight.
-            health  = health - atkan + defense;
+            // andrewDefense 8 takes 22 from andrewHealth. If andrewDefense is larger than attack,
+            // the king gains health instead.
+            andrewHealth = andrewHealth - attack + andrewDefense;
+            // The king's hit is mirrored: andrewAttack minus the player's defense. For example,
+            // andrewAttack 20 against defense 12 costs 8 health. If defense is at least
+            // andrewAttack, the player never loses health in this fight.
+            health  = health - andrewAttack + defense;
             // Both hits have already been applied when this prompt shows, so Enter only moves on
             // to the checks. It does not trigger the attack.
             Console.WriteLine("[Attack]");
@@ -345,13 +345,13 @@ namespace FairytalesOfNature
                 health = 100;
                 // Each death gives the king 10 more health. For example, a king left at 5 goes
                 // back to 15, and the fight continues.
-                healthan += 10;
+                andrewHealth += 10;
                 Console.ReadLine();
                 Chapter2_2murderfight4();
                 return;
             }
             // Zero counts as dead, not only negative values.
-            if (healthan <= 0)
+            if (andrewHealth <= 0)
             {
                 Chapter2_3Andrewdied();
             }
@@ -371,10 +371,10 @@ namespace FairytalesOfNature
             // Health is overwritten with 166, not increased. Any damage from the fight is
             // discarded, and so is any health above 166.
             health = 166;
-            // The reward is based on the king's attack value. For example, atkan 20 raises attack
-            // from 37 to 57.
-            attack += atkan;
-            defense += atkan;
+            // The reward is based on the king's attack value. For example, andrewAttack 20 raises
+            // attack from 37 to 57.
+            attack += andrewAttack;
+            defense += andrewAttack;
             Console.Clear();
             Console.WriteLine("Fairytales Of Nature");
             Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
@@ -452,8 +452,8 @@ namespace FairytalesOfNature
         }
         /// <summary>
         /// One round against John the Llama. It follows the same rules as the king fight, using
-        /// healthj, atkj and defj. The displayed values are from before the round, both hits land
-        /// before any check, and the player's death is checked first.
+        /// johnHealth, johnAttack and johnDefense. The displayed values are from before the round,
+        /// both hits land before any check, and the player's death is checked first.
         /// </summary>
         static void Chapter2_2murderfight5()
         {
@@ -468,13 +468,14 @@ namespace FairytalesOfNature
             Console.WriteLine("Attack: " + attack);
             Console.WriteLine("Defense: " + defense);
             Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
-            Console.WriteLine("John The Llama" + "|" + healthj + " Health" + "|" + atkj + " Atk" + "|" + defj + " Def" + "|");
-            // The player's hit is attack minus defj. For example, attack 41 against defj 6 takes
-            // 35 from healthj. If defj is larger than attack, the llama heals.
-            healthj = healthj - attack + defj;
-            // The llama's hit is atkj minus defense. For example, atkj 25 against defense 18 costs
-            // 7 health. If defense is at least atkj, health only rises.
-            health = health - atkj + defense;
+            Console.WriteLine("John The Llama" + "|" + johnHealth + " Health" + "|" + johnAttack + " Atk" + "|" + johnDefense + " Def" + "|");
+            // The player's hit is attack minus johnDefense. For example, attack 41 against
+            // johnDefense 6 takes 35 from johnHealth. If johnDefense is larger than attack, the
+            // llama heals.
+            johnHealth = johnHealth - attack + johnDefense;
+            // The llama's hit is johnAttack minus defense. For example, johnAttack 25 against
+            // defense 18 costs 7 health. If defense is at least johnAttack, health only rises.
+            health = health - johnAttack + defense;
             Console.WriteLine("[Attack]");
             Console.ReadLine();
             if (health <= 0)
@@ -483,14 +484,14 @@ namespace FairytalesOfNature
                 // Revival resets health to exactly 100, as in the king fight.
                 health = 100;
                 // Each player death adds 10 to the llama's health.
-                healthj += 10;
+                johnHealth += 10;
                 Console.ReadLine();
                 Chapter2_2murderfight5();
                 return;
             }
             // Zero counts as dead here too. This is the only way out of the llama fight to the
             // next chapter.
-            if (healthj <= 0)
+            if (johnHealth <= 0)
             {
                 Chapter2_4Johndied();
             }

@@ -91,18 +91,18 @@ namespace FairytalesOfNature
 			Console.WriteLine("Attack: " + attack);
 			Console.WriteLine("Defense: " + defense);
 			Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
-			Console.WriteLine("Sam|" + healths + " Health|" + atks + " Atk|" + defs + " Def|");
+			Console.WriteLine("Sam|" + samHealth + " Health|" + samAttack + " Atk|" + samDefense + " Def|");
 			// Damage is applied after the enemy line is printed, so the stats shown are from
 			// before this round's exchange. Each round the enemy loses your attack minus its own
 			// defence, and you lose its attack minus your defence. For example, with attack 10
-			// against defs 4, Sam loses a net 6 health per round.
-			healths -= attack;
-			// If defs is at least attack, Sam's health never drops, this method keeps calling
+			// against samDefense 4, Sam loses a net 6 health per round.
+			samHealth -= attack;
+			// If samDefense is at least attack, Sam's health never drops, this method keeps calling
 			// itself, and the call stack grows with every round until it overflows.
-			healths += defs;
-			// When your defence is at least atks, the net change is zero or a gain, so your health
+			samHealth += samDefense;
+			// When your defence is at least samAttack, the net change is zero or a gain, so your health
 			// can only rise during this duel.
-			health -= atks;
+			health -= samAttack;
 			health += defense;
 			Console.WriteLine("[Attack]");
 			Console.ReadLine();
@@ -112,13 +112,13 @@ namespace FairytalesOfNature
             {
 				Console.WriteLine("You died. Press [ENTER] to eat a berry.");
 				health = 100;
-				healths += 10;
+				samHealth += 10;
 				Console.ReadLine();
 			}
 			
 			// The enemy's death is checked after the player's, so when both reach zero in the same
 			// round the death message is shown and the fight still counts as won.
-			if (healths <= 0)
+			if (samHealth <= 0)
 			{
 				// The return stops this round from recursing once the enemy has been handed off to
 				// the aftermath screen.
@@ -138,8 +138,8 @@ namespace FairytalesOfNature
 			// rather than increased.
 			kills += 1;
 			inhabitants -= 1;
-			attack += atks;
-			defense += defs;
+			attack += samAttack;
+			defense += samDefense;
 			health = 108;
             Console.Clear();
 			Console.WriteLine("Fairytales Of Nature");
@@ -227,12 +227,12 @@ namespace FairytalesOfNature
 			Console.WriteLine("Attack: " + attack);
 			Console.WriteLine("Defense: " + defense);
 			Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
-			Console.WriteLine("Henry|" + healthh + " Health|" + atkh + " Atk|" + defh + " Def|");
-			// Henry uses the same exchange formula as Sam. Henry's health stays in healthh after
+			Console.WriteLine("Henry|" + henryHealth + " Health|" + henryAttack + " Atk|" + henryDefense + " Def|");
+			// Henry uses the same exchange formula as Sam. Henry's health stays in henryHealth after
 			// the duel ends, so entering this method again would resume from the damaged value.
-			healthh -= attack;
-			healthh += defh;
-			health -= atkh;
+			henryHealth -= attack;
+			henryHealth += henryDefense;
+			health -= henryAttack;
 			health += defense;
 			Console.WriteLine("[Attack]");
 			Console.ReadLine();
@@ -241,11 +241,11 @@ namespace FairytalesOfNature
 			{
 				Console.WriteLine("You died. Press [ENTER] to eat a berry.");
 				health = 100;
-				healthh += 10;
+				henryHealth += 10;
 				Console.ReadLine();
 			}
 
-			if (healthh <= 0)
+			if (henryHealth <= 0)
 			{
 				Chapter2_2Henrydied();
 				return;
@@ -316,8 +316,8 @@ namespace FairytalesOfNature
 			// Health is set to an absolute 119, which throws away whatever the duel left, whether
 			// that value was negative or above 119.
 			health = 119;
-			attack += atkh;
-			defense += defh;
+			attack += henryAttack;
+			defense += henryDefense;
 			kills += 1;
 			inhabitants -= 1;
 			Console.ForegroundColor = ConsoleColor.Gray;
@@ -393,11 +393,11 @@ namespace FairytalesOfNature
 			Console.WriteLine("Attack: " + attack);
 			Console.WriteLine("Defense: " + defense);
 			Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
-			Console.WriteLine("King Nathan|" + healthna + " Health|" + atkna + " Atk|" + defna + " Def|");
+			Console.WriteLine("King Nathan|" + nathanHealth + " Health|" + nathanAttack + " Atk|" + nathanDefense + " Def|");
 			// Same exchange formula and berry rule as the earlier duels.
-			healthna -= attack;
-			healthna += defna;
-			health -= atkna;
+			nathanHealth -= attack;
+			nathanHealth += nathanDefense;
+			health -= nathanAttack;
 			health += defense;
 			Console.WriteLine("[Attack]");
 			Console.ReadLine();
@@ -408,7 +408,7 @@ namespace FairytalesOfNature
 				// The duel then restarts through a nested call that keeps going until it ends on
 				// its own.
 				health = 100;
-				healthna += 10;
+				nathanHealth += 10;
 				Console.ReadLine();
 				// The nested call plays the rest of the duel, so this frame returns after it.
 				Chapter2_1murderfight3();
@@ -417,7 +417,7 @@ namespace FairytalesOfNature
 
 			// Checked after the death branch, so a round where both sides fall is resolved by the
 			// retry path first.
-			if (healthna <= 0)
+			if (nathanHealth <= 0)
 			{
 				Chapter2_2Nathandied();
 				return;
@@ -433,8 +433,8 @@ namespace FairytalesOfNature
 			// Health is set to 134 first, and the +10 further down brings it to 144 before dream
 			// runs.
 			health = 134;
-			attack += atkna;
-			defense += defna;
+			attack += nathanAttack;
+			defense += nathanDefense;
 			Console.Clear();
 			Console.WriteLine("Fairytales Of Nature");
 			Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");

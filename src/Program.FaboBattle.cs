@@ -200,7 +200,7 @@ namespace FairytalesOfNature
         /// <summary>
         /// One round against Fabo, as in the other fights: the sheet and Fabo's line show the
         /// values from before the round, both hits land, and the method calls itself for the next
-        /// round. Fabo has four lives (healthf1 to healthf4); after each of the first three he
+        /// round. Fabo has four lives (faboHealth1 to faboHealth4); after each of the first three he
         /// drinks a potion, and when the fourth is gone the battle ends in FaboDied1.
         /// </summary>
         static void Fabobattle1()
@@ -217,9 +217,9 @@ namespace FairytalesOfNature
             Console.WriteLine("Defense: " + defense);
             Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
             Console.WriteLine("Round " + round);
-            Console.WriteLine("Fabo|" + healthf + " Health|" + atkf + " Atk|" + deff + " Def|");
-            healthf = healthf - attack + deff;
-            health = health - atkf + defense;
+            Console.WriteLine("Fabo|" + faboHealth + " Health|" + faboAttack + " Atk|" + faboDefense + " Def|");
+            faboHealth = faboHealth - attack + faboDefense;
+            health = health - faboAttack + defense;
             round++;
             Console.WriteLine("[Attack]");
             Console.ReadLine();
@@ -227,11 +227,11 @@ namespace FairytalesOfNature
             {
                 Console.WriteLine("You died. Press [ENTER] to eat a berry.");
                 health = 100;
-                healthf += 10;
+                faboHealth += 10;
                 fabokills++;
                 Console.ReadLine();
             }
-            if (healthf <= 0)
+            if (faboHealth <= 0)
             {
                 fabodeath++;
                 if (fabodeath == 4)
@@ -242,15 +242,15 @@ namespace FairytalesOfNature
                 Console.WriteLine("Fabo drinks one of his potions and stands up again.");
                 if (fabodeath == 1)
                 {
-                    healthf = healthf2;
+                    faboHealth = faboHealth2;
                 }
                 if (fabodeath == 2)
                 {
-                    healthf = healthf3;
+                    faboHealth = faboHealth3;
                 }
                 if (fabodeath == 3)
                 {
-                    healthf = healthf4;
+                    faboHealth = faboHealth4;
                 }
                 Console.ReadLine();
             }

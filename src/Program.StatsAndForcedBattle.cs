@@ -15,47 +15,47 @@ namespace FairytalesOfNature
         public static int health = 100;
         public static int attack = 3;
         public static int defense = 1;
-        public static int healths = 80;
-        public static int atks = 5;
-        public static int defs = 3;
-        public static int healthh = 110;
-        public static int atkh = 15;
-        public static int defh = 12;
-        public static int healthna = 150;
-        public static int atkna = 36;
-        public static int defna = 18;
-        public static int healthan = 200;
-        public static int atkan = 100;
-        public static int defan = 50;
-        public static int healthj = 300;
-        public static int atkj = 200;
-        public static int defj = 100;
+        public static int samHealth = 80;
+        public static int samAttack = 5;
+        public static int samDefense = 3;
+        public static int henryHealth = 110;
+        public static int henryAttack = 15;
+        public static int henryDefense = 12;
+        public static int nathanHealth = 150;
+        public static int nathanAttack = 36;
+        public static int nathanDefense = 18;
+        public static int andrewHealth = 200;
+        public static int andrewAttack = 100;
+        public static int andrewDefense = 50;
+        public static int johnHealth = 300;
+        public static int johnAttack = 200;
+        public static int johnDefense = 100;
         /// <summary>
         /// Static field initializers run once, in textual order, so this takes attack's value at
         /// type load (3) and does not follow later changes to attack.
         /// </summary>
         public static int dmgv = attack;
         /// <summary>
-        /// atkf is declared further down, so its initializer has not run yet when this line
-        /// executes; atkv receives atkf's default value 0, not 50. Moving atkf above this line
-        /// would change that.
+        /// faboAttack is declared further down, so its initializer has not run yet when this line
+        /// executes; atkv receives faboAttack's default value 0, not 50. Moving faboAttack above
+        /// this line would change that.
         /// </summary>
-        public static int atkv = atkf;
-        public static int healthf1 = 200;
-        public static int healthf2 = 300;
-        public static int healthf3 = 400;
-        public static int healthf4 = 500;
-        public static int healthf5 = 1000;
-        public static int atkf = 50;
-        public static int deff = 50;
+        public static int atkv = faboAttack;
+        public static int faboHealth1 = 200;
+        public static int faboHealth2 = 300;
+        public static int faboHealth3 = 400;
+        public static int faboHealth4 = 500;
+        public static int faboHealth5 = 1000;
+        public static int faboAttack = 50;
+        public static int faboDefense = 50;
         public static int round = 1;
         public static int fabodeath = 0;
         public static int fabokills = 0;
         /// <summary>
-        /// Copies healthf1's value (200) once at load; later changes to healthf1 are not reflected
-        /// here.
+        /// Copies faboHealth1's value (200) once at load; later changes to faboHealth1 are not
+        /// reflected here.
         /// </summary>
-        public static int healthf = healthf1;
+        public static int faboHealth = faboHealth1;
 
         /// <summary>
         /// Final scene of the peaceful route. Each screen clears the console, redraws the stats
