@@ -70,8 +70,7 @@ namespace FairytalesOfNature {
             System.Console.WriteLine("Fabo goes away.");
             System.Console.WriteLine("[1: Go to the Diamond-village] [2: Look around]");
             string choice = System.Console.ReadLine();
-            // The -1 is overwritten by TryParse on every pass, so it never reaches the switch.
-            int intChoice = -1;
+            int intChoice;
             // Text that is not a whole number, and a number outside the menu, are asked for again.
             while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 2) {
                 System.Console.WriteLine("Invalid choice, please try again.");
@@ -167,7 +166,7 @@ namespace FairytalesOfNature {
             System.Console.ForegroundColor = System.ConsoleColor.Gray;
             System.Console.WriteLine("[1: Talk to them] [2: Fight] [3: Ignore them]");
             string choice = System.Console.ReadLine();
-            int intChoice = -1;
+            int intChoice;
             // This has the same rule as Chapter1: only 1, 2 or 3 leaves the loop.
             while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 3) {
                 System.Console.WriteLine("Invalid choice, please try again.");

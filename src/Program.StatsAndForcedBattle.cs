@@ -246,8 +246,7 @@ namespace FairytalesOfNature
             Console.WriteLine();
             String choice;
             choice = Console.ReadLine();
-            // The -1 is always overwritten by TryParse, which sets the out value to 0 on failure.
-            int intChoice = -1;
+            int intChoice;
             // Re-asks until the line parses as an int from 1 to 3; empty input, letters, numbers
             // too large for int and any other number all repeat the prompt.
             while (!int.TryParse(choice, out intChoice) || intChoice < 1 || intChoice > 3)
