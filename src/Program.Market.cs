@@ -299,8 +299,8 @@ namespace FairytalesOfNature {
             System.Console.WriteLine("sword and a scratched shield from his market stand. You begin the fight.");
             System.Console.ReadLine();
             // Killing Oskar and Rachel counts two kills and removes two inhabitants, so the two
-            // counters always move together here. With kills at 0 and inhabitants at 50 they
-            // become 2 and 48.
+            // counters always move together here. With kills at 0 and inhabitants at 100 they
+            // become 2 and 98.
             kills = kills+2;
             inhabitants = inhabitants-2;
             // The +3 bonuses are applied before Chapter2_1murderfight1 is entered, so the fight

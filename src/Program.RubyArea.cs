@@ -112,9 +112,9 @@ namespace FairytalesOfNature
             Console.WriteLine("How is work?");
             Console.WriteLine("[Rachel]: I'm fine, and work is good. Anyway, I came here to ask you");
             Console.WriteLine("something. It's okay if you say no, but I'd like to ask y-you i-if");
-            // Rachel's sentence is split by a gray narration line. Line 105 finishes her question,
-            // so these three colour changes must stay in this order for the dialogue to read
-            // correctly.
+            // Rachel's sentence is split by a gray narration line. The next magenta line finishes
+            // her question, so these three colour changes must stay in this order for the dialogue
+            // to read correctly.
             Console.ForegroundColor = ConsoleColor.Gray;
             Console.WriteLine("She seems to be nervous. She's trembling trying to speak up.");
             Console.ForegroundColor = ConsoleColor.DarkMagenta;

@@ -78,7 +78,7 @@ namespace FairytalesOfNature
         Console.WriteLine("area and enter the area. Once you are there, you can go straight to");
         Console.WriteLine("the castle, nothing will stop you from then on...though, if you");
         Console.WriteLine("aren't a troublemaker nothing will try to stop you at all.");
-        // This wait happens while the colour is still cyan. The reset on line 70 runs after Enter
+        // This wait happens while the colour is still cyan. The reset below it runs after Enter
         // and before the clear, so the next header prints in gray.
         Console.ReadLine();
         Console.ForegroundColor = ConsoleColor.Gray;
@@ -100,7 +100,7 @@ namespace FairytalesOfNature
         Console.WriteLine("castles. He seemingly feels redeemed by helping you. You thank him ");
         // Raises the save count by one while the story is still being printed. The header on this
         // screen was drawn before this line, so it shows the old value, and the new count first
-        // appears on the next screen. Moving this line above the header on line 74 would change
+        // appears on the next screen. Moving this line above the header would change
         // which screen shows the higher count.
         saves = saves + 1;
         Console.WriteLine("and Henry shows you the way out. He then starts to talk to you again.");
@@ -140,10 +140,10 @@ namespace FairytalesOfNature
         Console.WriteLine("blue. You walk through the area noticing another large gate which has");
         Console.WriteLine("a purple colored gem painted on it. You assume that it is the gate to");
         // The sentence on this screen breaks off in the middle. It continues on the first text
-        // line of the next screen, line 137, so these two screens must stay in this order.
+        // line of the next screen, so these two screens must stay in this order.
         Console.ReadLine();
 
-        // This screen finishes the sentence cut off at line 124.
+        // This screen finishes the sentence cut off on the previous screen.
         Console.Clear();
         Console.WriteLine("Fairytales Of Nature");
         Console.WriteLine("~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~");
@@ -377,13 +377,13 @@ namespace FairytalesOfNature
         Console.WriteLine("looks like he feels relieved. There is a small but fancy looking wagon ");
         // Second save increment in this route, placed partway through the screen's text like the
         // first one. The header above still shows the old count, and the raised value first
-        // appears on the payment screen that follows. Together with line 87, one full pass through
-        // DiamondCastle and IntelligenceIsKey adds exactly two to saves.
+        // appears on the payment screen that follows. Together with the save in DiamondCastle,
+        // one full pass through DiamondCastle and IntelligenceIsKey adds exactly two to saves.
         saves = saves + 1;
         Console.WriteLine("with a llama prepared to pull it. As you try to enter the wagon, Nik stops you.");
         Console.ForegroundColor = ConsoleColor.DarkMagenta;
         Console.WriteLine("[Nik]: Pay first.");
-        // Waits with the colour still dark magenta. Line 351 resets it to gray before the next
+        // Waits with the colour still dark magenta. The line below resets it to gray before the next
         // clear, and the next header depends on that reset.
         Console.ReadLine();
         Console.ForegroundColor = ConsoleColor.Gray;
