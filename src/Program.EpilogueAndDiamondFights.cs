@@ -117,7 +117,8 @@ namespace FairytalesOfNature
 			}
 			
 			// The enemy's death is checked after the player's, so when both reach zero in the same
-			// round the death message is shown and the fight still counts as won.
+			// round Sam first gains the berry's 10, and the fight is won only if he stays at zero or
+			// below.
 			if (samHealth <= 0)
 			{
 				// The return stops this round from recursing once the enemy has been handed off to
